@@ -1,0 +1,3 @@
+namespace TelerikAspNetCoreApp576.Models;
+
+public record OrderViewModel(string ShipName, string ShipCity);
